@@ -22,7 +22,7 @@ public class ModeSelection : MonoBehaviour {
         // Runs 2.5 seconds after the scene opens, so the rotating object stays hidden and the
         // music stays silent until then.
         yield return new UnityEngine.WaitForSeconds(2.5f);
-        RotatingObject.SetActive(false);
+        RotatingObject.SetActive(true);
         SoundManager.Play(bgmusic, true);
         SoundManager.SetVolumeMusic(0.2f);
         SoundManager.GetVolumeMusic();
