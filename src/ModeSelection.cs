@@ -21,7 +21,7 @@ public class ModeSelection : MonoBehaviour {
     {
         // Runs 2.5 seconds after the scene opens, so the rotating object stays hidden and the
         // music stays silent until then.
-        yield return new UnityEngine.WaitForSeconds(2.5f);
+        yield return new WaitForSeconds(2.5f);
         RotatingObject.SetActive(true);
         SoundManager.Play(bgmusic, true);
         SoundManager.SetVolumeMusic(0.2f);
