@@ -41,10 +41,7 @@ namespace UnityEngine.UI
 {
     public class Text { }
 }
-namespace UnityEngine.Advertisements
-{
-    public class Advertisement { }
-}
+namespace UnityEngine.Advertisements { }
 
 public static class SoundManager
 {
